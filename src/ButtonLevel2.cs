@@ -155,13 +155,13 @@ public class ButtonLevel2 : MonoBehaviour
                 StartCoroutine(Anim2());
                 flevSc1.text = "0";
                 flevSc2.text = "" + Score;
-                TimeScript.sc2 = false;
-                SkipFifty.sc1 = false;
+                MainMenu.sc2 = false;
+                MainMenu.sc1 = false;
             }
 
         }
-        TimeScript.sc2 = false;
-        SkipFifty.sc1 = false;
+        MainMenu.sc2 = false;
+        MainMenu.sc1 = false;
     }
     /// <summary>
     /// te1 stops MainMenu's countdown and tick during the two-second wait. The helpers and exit are

@@ -34,14 +34,15 @@ public class ExitDialogueAnim : MonoBehaviour
                 flag = true;
                 StartCoroutine(Butt_Anims(0.5f));
             }
-            if (BackGroung.animat == false && !flagBack)
+        }
+        else
+        {
+            // Once the dialog has slid in, it slides out when animat turns false.
+            if (flag && !flagBack)
             {
                 flagBack = true;
                 StartCoroutine(Butt_Anims_Back());
             }
-        }
-        else
-        {
             // Reapplied every frame while the dialog is hidden, so the objects snap back to their
             // rest spots.
             diag.transform.localPosition = diagV;

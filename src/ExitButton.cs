@@ -1,0 +1,25 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public class ExitButton : MonoBehaviour {
+    public static bool btnoff = false;
+
+    /// <summary>
+    /// Does nothing while btnoff is set, which is from an answer, helper or timeout until the next
+    /// question. SecondScore is only ever raised.
+    /// </summary>
+    public void ExitButt()
+    {
+        if (!btnoff)
+        {
+            if (PlayerPrefs.GetInt("SecondScore") < ButtonLevel1.Score)
+            {
+                PlayerPrefs.SetInt("SecondScore", ButtonLevel1.Score);
+                int o = PlayerPrefs.GetInt("FirstScore") + PlayerPrefs.GetInt("SecondScore") + PlayerPrefs.GetInt("ThirdScore") + PlayerPrefs.GetInt("FourScore") +
+                    PlayerPrefs.GetInt("FifthScore") + PlayerPrefs.GetInt("SixScore");
+                _GoogleService.SubmitScore(o, "YOUR_LEADERBOARD_ID");
+            }
+            SceneManager.LoadScene("HomePage");
+            ButtonLevel1.flages = false;
+        }
+    }
+}
