@@ -74,9 +74,11 @@ namespace UnityEngine
             return null;
         }
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component, new() { return (T)AddComponent(typeof(T)); }
+
+        public Component AddComponent(System.Type type)
         {
-            T c = new T();
+            Component c = (Component)System.Activator.CreateInstance(type);
             Attach(c);
             if (Engine.live && activeInHierarchy && c is MonoBehaviour b) Engine.Awaken(b);
             return c;
