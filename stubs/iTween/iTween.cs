@@ -32,7 +32,7 @@ public sealed class iTween : MonoBehaviour
     {
         elapsed += Time.deltaTime;
         float t = time > 0 ? Math.Min(1f, elapsed / time) : 1f;
-        transform.position = Vector3.Lerp(start, end, t);
+        transform.position = t >= 1f ? end : Vector3.Lerp(start, end, t);
         if (t >= 1f) Destroy(this);
     }
 }
