@@ -50,6 +50,7 @@ public static class Host
 
     static void Click(string name, TextWriter output)
     {
+        Engine.RunStarts();
         GameObject target = GameObject.Find(name);
         if (target == null) { output.WriteLine("no active object named '" + name + "'"); return; }
         BoxCollider collider = target.GetComponent<BoxCollider>();

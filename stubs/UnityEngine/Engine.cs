@@ -60,13 +60,24 @@ namespace UnityEngine
             return g;
         }
 
+        static List<MonoBehaviour> Running()
+        {
+            return objects.Where(g => !g.destroyed && g.activeInHierarchy).SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
+        }
+
+        // Start for the components not yet started; a frame begins with it, and input (a click)
+        // comes after it.
+        public static void RunStarts()
+        {
+            foreach (MonoBehaviour b in Running())
+                if (Runs(b) && !b.started) { b.started = true; Send(b, "Start"); }
+        }
+
         public static void RunFrame(KeyCode? key = null)
         {
             keyDown = key;
-            List<MonoBehaviour> all = objects.Where(g => !g.destroyed && g.activeInHierarchy)
-                .SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
-            foreach (MonoBehaviour b in all)
-                if (Runs(b) && !b.started) { b.started = true; Send(b, "Start"); }
+            RunStarts();
+            List<MonoBehaviour> all = Running();
             foreach (string message in new[] { "FixedUpdate", "Update" })
                 foreach (MonoBehaviour b in all)
                     if (Runs(b) && b.started) Send(b, message);
