@@ -14,9 +14,6 @@ public class ExitButton : MonoBehaviour {
             if (PlayerPrefs.GetInt("SecondScore") < ButtonLevel1.Score)
             {
                 PlayerPrefs.SetInt("SecondScore", ButtonLevel1.Score);
-                int o = PlayerPrefs.GetInt("FirstScore") + PlayerPrefs.GetInt("SecondScore") + PlayerPrefs.GetInt("ThirdScore") + PlayerPrefs.GetInt("FourScore") +
-                    PlayerPrefs.GetInt("FifthScore") + PlayerPrefs.GetInt("SixScore");
-                _GoogleService.SubmitScore(o, "YOUR_LEADERBOARD_ID");
             }
             SceneManager.LoadScene("HomePage");
             ButtonLevel1.flages = false;

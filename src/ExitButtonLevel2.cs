@@ -26,7 +26,6 @@ public class ExitButtonLevel2 : MonoBehaviour {
                 PlayerPrefs.SetInt("ThirdScore", ButtonLevel2.Score);
                 int iv = PlayerPrefs.GetInt("FirstScore") + PlayerPrefs.GetInt("SecondScore") + PlayerPrefs.GetInt("ThirdScore") + PlayerPrefs.GetInt("FourScore") +
                     PlayerPrefs.GetInt("FifthScore") + PlayerPrefs.GetInt("SixScore");
-                _GoogleService.SubmitScore(iv, "YOUR_LEADERBOARD_ID");
             }
             SceneManager.LoadScene("HomePage");
             ButtonLevel2.flages = false;

@@ -18,7 +18,6 @@ public class ExitButtonLevel3 : MonoBehaviour {
 				int toScore = PlayerPrefs.GetInt("FirstScore") + PlayerPrefs.GetInt("SecondScore") 
 					+ PlayerPrefs.GetInt("ThirdScore") + PlayerPrefs.GetInt("FourScore")
 						+ PlayerPrefs.GetInt("FifthScore") + PlayerPrefs.GetInt("SixScore");
-				_GoogleService.SubmitScore(toScore, "YOUR_LEADERBOARD_ID");
 			}
 
 			SceneManager.LoadScene("HomePage");

@@ -27,7 +27,6 @@ public class ExitButtonLevel4 : MonoBehaviour {
 				+ PlayerPrefs.GetInt ("FourScore") 
 				+ PlayerPrefs.GetInt ("FifthScore") 
 				+ PlayerPrefs.GetInt ("SixScore");
-				_GoogleService.SubmitScore(totalscore, "YOUR_LEADERBOARD_ID");
 			}
 			SceneManager.LoadScene ("HomePage");
 			// LoadScene completes at the end of the frame, so this reset still runs.

@@ -29,7 +29,6 @@ public class ExitButtonLevel5 : MonoBehaviour
                     
                     int totalScore = PlayerPrefs.GetInt("FirstScore") + PlayerPrefs.GetInt("SecondScore") +
                         PlayerPrefs.GetInt("ThirdScore") + PlayerPrefs.GetInt("FourScore")+ PlayerPrefs.GetInt("FifthScore")+ PlayerPrefs.GetInt("SixScore");
-                    _GoogleService.SubmitScore(totalScore, "LEADERBOARD_ID");
 
                 }
             }

@@ -12,7 +12,8 @@ namespace GooglePlayGames
 {
     public sealed class PlayGamesPlatform : ISocialPlatform
     {
-        public static PlayGamesPlatform Instance { get; } = new PlayGamesPlatform();
+        static PlayGamesPlatform instance;
+        public static PlayGamesPlatform Instance { get { return instance ?? (instance = new PlayGamesPlatform()); } }
         public readonly Dictionary<string, long> scores = new Dictionary<string, long>();
         public readonly Dictionary<string, double> achievements = new Dictionary<string, double>();
         readonly LocalPlayer player = new LocalPlayer();

@@ -34,6 +34,7 @@ namespace UnityEngine
             objects.Clear();
             destroyQueue.Clear();
             PlayerPrefs.values.Clear();
+            Social.Active = null;
             pendingScene = null;
         }
 
