@@ -49,19 +49,14 @@ namespace UnityEngine
 
     public sealed class Sprite : Object
     {
-        public Texture2D texture { get; private set; }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
-        {
-            return new Sprite { texture = texture };
-        }
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit) { return new Sprite(); }
     }
 
     // No network here: the download completes at once with nothing, and the texture stays the
     // blank one the caller made (missing art).
     public sealed class WWW
     {
-        public readonly string url;
-        public WWW(string url) { this.url = url; Debug.Log("WWW stand-in: nothing fetched from " + url); }
+        public WWW(string url) { Debug.Log("WWW stand-in: nothing fetched from " + url); }
         public void LoadImageIntoTexture(Texture2D texture) { }
     }
 }

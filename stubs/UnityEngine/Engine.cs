@@ -20,7 +20,7 @@ namespace UnityEngine
         internal static bool live;
         internal static string pendingScene;
         internal static KeyCode? keyDown;
-        public static double time { get; private set; }
+        internal static double time { get; private set; }
         public static string scene { get; private set; }
         public static readonly List<string> guiLabels = new List<string>();
 
@@ -86,7 +86,10 @@ namespace UnityEngine
                 foreach (IEnumerator r in b.routines.ToList())
                     if (!b.destroyed && b.gameObject.activeInHierarchy && b.routines.Contains(r) && time >= b.resumeAt[r] - 1e-6
                         && !Step(b, r))
+                    {
                         b.routines.Remove(r);
+                        b.resumeAt.Remove(r);
+                    }
             guiLabels.Clear();
             foreach (MonoBehaviour b in all)
                 if (Runs(b) && b.started) Send(b, "OnGUI");
@@ -155,7 +158,7 @@ namespace UnityEngine
             if (o is Component c && !(o is Transform))
             {
                 c.destroyed = true;
-                if (c is MonoBehaviour mb) mb.routines.Clear();
+                if (c is MonoBehaviour mb) mb.StopRoutines();
                 c.gameObject.components.Remove(c);
                 return;
             }
@@ -163,7 +166,7 @@ namespace UnityEngine
             if (g == null) return;
             foreach (Transform child in g.transform.children.ToList()) DestroyNow(child.gameObject);
             foreach (Component part in g.components) part.destroyed = true;
-            foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>()) b.routines.Clear();
+            foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>()) b.StopRoutines();
             g.destroyed = true;
             g.transform.SetParent(null);
         }

@@ -62,7 +62,7 @@ namespace UnityEngine
             // Deactivating stops the coroutines below; activating wakes what has not woken yet.
             foreach (MonoBehaviour b in Engine.Behaviours(this))
             {
-                if (!value) b.routines.Clear();
+                if (!value) b.StopRoutines();
                 else if (Engine.live && b.gameObject.activeInHierarchy) Engine.Awaken(b);
             }
         }
@@ -149,6 +149,12 @@ namespace UnityEngine
         {
             if (Engine.Step(this, routine)) routines.Add(routine);
             return new Coroutine();
+        }
+
+        internal void StopRoutines()
+        {
+            routines.Clear();
+            resumeAt.Clear();
         }
 
         public static void print(object message) { Debug.Log(message); }

@@ -19,6 +19,10 @@ public class FacebookTests
         Assert.False(FB.IsLoggedIn);
         Run("click Login");
         Assert.Equal(100, Pref("coin"));
+        MyFB first = MyFB.instance;
+        Run("load LevePage", "load HomePage", "wait 0.1");
+        Assert.Same(first, MyFB.instance);
+        Assert.Single(UnityEngine.Engine.Objects, g => g.name == "MyFB");
     }
 
     [Fact]
