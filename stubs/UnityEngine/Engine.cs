@@ -55,7 +55,7 @@ namespace UnityEngine
                     foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>().ToList()) Awaken(b);
         }
 
-        static GameObject Root(GameObject g)
+        internal static GameObject Root(GameObject g)
         {
             while (g.transform.parent != null) g = g.transform.parent.gameObject;
             return g;

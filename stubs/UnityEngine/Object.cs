@@ -29,9 +29,7 @@ namespace UnityEngine
         public static void DestroyImmediate(Object o) { Engine.DestroyNow(o); }
         public static void DontDestroyOnLoad(Object o)
         {
-            GameObject g = o as GameObject ?? (o as Component)?.gameObject;
-            while (g.transform.parent != null) g = g.transform.parent.gameObject;
-            g.keep = true;
+            Engine.Root(o as GameObject ?? (o as Component)?.gameObject).keep = true;
         }
     }
 
