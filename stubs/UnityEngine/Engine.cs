@@ -1,7 +1,8 @@
 // Stand-in for Unity's player loop; not part of Unity's API. The host drives it: it registers one
 // builder per scene (in place of the scene files), loads scenes and runs frames of 0.02 s. Each
 // frame: Start for components not yet started, then FixedUpdate, Update, coroutines and OnGUI;
-// then Destroy and a pending scene load take effect.
+// then Destroy and a pending scene load take effect. A loaded scene runs its first frame at once,
+// as Unity draws a scene only after it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -53,6 +54,7 @@ namespace UnityEngine
             foreach (GameObject g in objects.ToList())
                 if (g.activeInHierarchy)
                     foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>().ToList()) Awaken(b);
+            RunFrame();
         }
 
         internal static GameObject Root(GameObject g)

@@ -33,7 +33,9 @@ public class StageTests
         Assert.Equal("Level2", Engine.scene);
         Assert.Equal(1, Level1.next2);
         Assert.Equal(0, ButtonLevel1.Score);
-        Assert.Equal(10f, MainMenuLevel1.timer);
+        Assert.Equal(10f - Engine.FrameTime, MainMenuLevel1.timer); // the load ran the scene's first frame
+        string screen = Show();
+        Assert.True(screen.Contains("Picture (0, 0.5, 0) sprite \"movie1\"") && !screen.Contains("LoadingPage"), screen);
     }
 
     [Fact]
