@@ -28,8 +28,7 @@ public class CircleButton : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
         print("jjjjjjjjjjjjjj"+y);
-        // Both branches enable the collider and set wheel. This runs every frame, so Onclick's
-        // wheel = false lasts one frame.
+        // Runs every frame: the button can be clicked only while a wheel charge is stored.
         if (PlayerPrefs.GetInt("wheelCollect") >= 1)
         {
             GetComponent<BoxCollider>().enabled = true;
@@ -37,8 +36,8 @@ public class CircleButton : MonoBehaviour {
         }
         else
         {
-            GetComponent<BoxCollider>().enabled = true;
-            wheel = true;
+            GetComponent<BoxCollider>().enabled = false;
+            wheel = false;
         }
 
     }

@@ -12,12 +12,12 @@ public class CoinCollection : MonoBehaviour
     private UILabel lble;
 
     /// <summary>
-    /// Caches the saved "Gold". Update writes this value back whenever "Gold" reads 0 or less; the
-    /// 150 default is always overwritten here.
+    /// Caches the saved "Gold", or the 150 default when none is saved yet. Update writes this value
+    /// back whenever "Gold" reads 0 or less.
     /// </summary>
     void Awake()
     {
-        Coins = PlayerPrefs.GetInt("Gold");
+        Coins = PlayerPrefs.GetInt("Gold", Coins);
       
     }
 

@@ -149,7 +149,7 @@ public class CoinControl : MonoBehaviour
                 lble.text = "" + PlayerPrefs.GetInt("Gold");
             }
         }
-        else if (TwnRot.to.z <= 1605)
+        else if (TwnRot.to.z == 1605)
         {
             count--;
             if (count == 0 && RotationScript.help)

@@ -39,7 +39,7 @@ namespace UnityEngine
     {
         internal static readonly SortedDictionary<string, int> values = new SortedDictionary<string, int>();
         public static IEnumerable<KeyValuePair<string, int>> All { get { return values; } }
-        public static int GetInt(string key) { return values.TryGetValue(key, out int v) ? v : 0; }
+        public static int GetInt(string key, int defaultValue = 0) { return values.TryGetValue(key, out int v) ? v : defaultValue; }
         public static void SetInt(string key, int value) { values[key] = value; }
         public static void DeleteKey(string key) { values.Remove(key); }
     }

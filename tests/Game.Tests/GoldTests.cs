@@ -8,7 +8,7 @@ public class GoldTests
     // CoinControl's prizes by the wheel's target angle.
     static readonly Dictionary<float, int> prizes = new Dictionary<float, int>
     {
-        { 1455, 10 }, { 1485, 0 }, { 1515, 60 }, { 1545, 50 }, { 1575, 25 }, { 1605, 25 },
+        { 1455, 10 }, { 1485, 0 }, { 1515, 60 }, { 1545, 50 }, { 1575, 200 }, { 1605, 25 },
         { 1635, 30 }, { 1665, 0 }, { 1695, 50 }, { 1725, 40 }, { 1755, 100 }, { 1785, 0 },
     };
 
@@ -34,19 +34,36 @@ public class GoldTests
         Run("click WheelSpin", "wait 10");
         Assert.Equal(gold, Pref("Gold"));
         Run("click WheelCollect", "click WheelSpin", "wait 5");
-        Assert.Equal(gold + prizes[Target()], Pref("Gold"));
+        gold += prizes[Target()];
+        Assert.Equal(gold, Pref("Gold"));
+        Run("click WheelCollect", "click WheelSpin");
+        Find("Wheel").GetComponent<TweenRotation>().to = new Vector3(0, 0, 1575);
+        Run("wait 5");
+        Assert.Equal(gold + 200, Pref("Gold"));
+    }
+
+    [Fact]
+    public void The_first_launch_starts_with_150_gold()
+    {
+        Start();
+        Stage("Level2");
+        Run("click Answer1", "wait 3");
+        Assert.Equal(150, Pref("Gold"));
     }
 
     [Fact]
     public void The_gold_shop_sells_a_charge_for_50_gold_and_locks_next_while_open()
     {
         ResultPanel(120);
+        Assert.Contains("'Circle' can't be clicked now", Run("click Circle"));
         Run("click Shop");
         Assert.Contains("'Next1' can't be clicked now", Run("click Next1"));
         Run("click BuyFiftyGold");
         Assert.Equal(70, Pref("Gold"));
         Assert.Equal(1, Pref("fiftyCollect"));
         Assert.Equal("1", Text("FiftyGold"));
+        Run("click BuyWheelGold", "wait 0.1");
+        Assert.DoesNotContain("can't", Run("click Circle"));
         Run("click ShopClose", "click Next2");
         Assert.Equal(2, Level1.next2);
     }
