@@ -172,12 +172,12 @@ public class MainMenu : MonoBehaviour
             timer = timer + 10;
             sc2 = true;
             ExitButtonLevel2.btnoff = true;
-        }
-        // This check sits outside the sc2 guard, so every call spends one token while any remain.
-        if (PlayerPrefs.GetInt("timeDouble") > 0)
-        {
-            PlayerPrefs.SetInt("timeDouble",PlayerPrefs.GetInt("timeDouble")-1);
-            openDouble = true;
+            // Spends a stored token if one is left, once per question like the extra time.
+            if (PlayerPrefs.GetInt("timeDouble") > 0)
+            {
+                PlayerPrefs.SetInt("timeDouble",PlayerPrefs.GetInt("timeDouble")-1);
+                openDouble = true;
+            }
         }
     }
     /// <summary>

@@ -137,18 +137,19 @@ public class MainMenuLevel1 : MonoBehaviour {
             }
 
             sc1 = true;
+
+            // openFifty is set only when a stored charge exists; that flag is what restores the
+            // full 10 points.
+            if (PlayerPrefs.GetInt("fiftyCollect") > 0)
+            {
+                PlayerPrefs.SetInt("fiftyCollect", PlayerPrefs.GetInt("fiftyCollect") - 1);
+               
+
+                openFifty = true;
+            }       
          }
         ExitButton.btnoff = true;
         
-        // openFifty is set only when a stored charge exists; that flag is what restores the full
-        // 10 points.
-        if (PlayerPrefs.GetInt("fiftyCollect") > 0)
-        {
-            PlayerPrefs.SetInt("fiftyCollect", PlayerPrefs.GetInt("fiftyCollect") - 1);
-           
-
-            openFifty = true;
-        }       
         
 
 
@@ -167,16 +168,16 @@ public class MainMenuLevel1 : MonoBehaviour {
             sc2 = true;
             
             ExitButton.btnoff = true;
-        }
 
 
 
-        // As with the fifty-fifty, only a spent stored charge sets openDouble.
-        if (PlayerPrefs.GetInt("timeDouble") > 0)
-        {
-            PlayerPrefs.SetInt("timeDouble", PlayerPrefs.GetInt("timeDouble") - 1);
+            // As with the fifty-fifty, only a spent stored charge sets openDouble.
+            if (PlayerPrefs.GetInt("timeDouble") > 0)
+            {
+                PlayerPrefs.SetInt("timeDouble", PlayerPrefs.GetInt("timeDouble") - 1);
 
-            openDouble = true;
+                openDouble = true;
+            }
         }
 
 

@@ -118,11 +118,11 @@ public class MainMenuLevel3 : MonoBehaviour {
 			timer +=10f;
 			sc2 = true;
 			ExitButtonLevel3.btnoff = true;
-		}
 
-		if(PlayerPrefs.GetInt("timeDouble") > 0){
-			PlayerPrefs.SetInt("timeDouble",PlayerPrefs.GetInt("timeDouble") - 1);
-			openDouble = true;
+			if(PlayerPrefs.GetInt("timeDouble") > 0){
+				PlayerPrefs.SetInt("timeDouble",PlayerPrefs.GetInt("timeDouble") - 1);
+				openDouble = true;
+			}
 		}
 
 	}

@@ -204,13 +204,13 @@ public class MainMenuLevel4 : MonoBehaviour {
 			sc2 = true; //just a verification
 
 			ExitButtonLevel4.btnoff = true;
-		}
 
-		// Each press with stock left spends one and sets openDouble, which lifts a right answer to
-		// 10 points.
-		if (PlayerPrefs.GetInt ("timeDouble") > 0) {
-			PlayerPrefs.SetInt ("timeDouble", PlayerPrefs.GetInt ("timeDouble") - 1);
-			openDouble = true;
+			// The first press with stock left spends one and sets openDouble, which lifts a right
+			// answer to 10 points.
+			if (PlayerPrefs.GetInt ("timeDouble") > 0) {
+				PlayerPrefs.SetInt ("timeDouble", PlayerPrefs.GetInt ("timeDouble") - 1);
+				openDouble = true;
+			}
 		}
 
 	}

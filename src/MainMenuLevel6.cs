@@ -154,8 +154,7 @@ fifty_print.text = PlayerPrefs.GetInt("fiftyCollect").ToString();
 		}
 	}
 	/// <summary>
-	/// Adds ten seconds once per question. The charge check sits outside the sc2 guard, so every
-	/// press can use up a stored charge.
+	/// Adds ten seconds once per question, and uses up a stored charge if one is left.
 	/// </summary>
 	public void TimeDouble(){
 		if(sc2 == false){
@@ -164,12 +163,12 @@ fifty_print.text = PlayerPrefs.GetInt("fiftyCollect").ToString();
 			sc2 = true;
 			ExitButtonLevel6.btnoff = true;
 
-		}
-		if (PlayerPrefs.GetInt("timeDouble")>0) {
-			PlayerPrefs.SetInt("timeDouble",PlayerPrefs.GetInt("timeDouble")-1);
-		
-			openDouble = true;
+			if (PlayerPrefs.GetInt("timeDouble")>0) {
+				PlayerPrefs.SetInt("timeDouble",PlayerPrefs.GetInt("timeDouble")-1);
+			
+				openDouble = true;
 
+			}
 		}
 
 	}

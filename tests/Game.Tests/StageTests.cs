@@ -71,6 +71,20 @@ public class StageTests
         Assert.Equal(25, ButtonLevel1.Score);
     }
 
+    [Theory]
+    [InlineData("Level1"), InlineData("Level2"), InlineData("Level3"), InlineData("Level4"), InlineData("Level5"), InlineData("Level6")]
+    public void A_helper_pressed_again_spends_no_second_charge(string scene)
+    {
+        Start();
+        Stage(scene);
+        PlayerPrefs.SetInt("timeDouble", 2);
+        PlayerPrefs.SetInt("fiftyCollect", 2);
+        Run("click ExtraTime", "click ExtraTime");
+        Assert.Equal(1, Pref("timeDouble"));
+        Run("click Answer1", "wait 3", "click Next2", "click Fifty", "click Fifty");
+        Assert.Equal(1, Pref("fiftyCollect"));
+    }
+
     [Fact]
     public void Fifty_fifty_blacks_out_two_wrong_answers_and_locks_extra_time()
     {
