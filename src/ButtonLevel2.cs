@@ -84,7 +84,8 @@ public class ButtonLevel2 : MonoBehaviour
         // Child 11 of "UI Root" is the panel shown after each answer or timeout. NextButtonl2
         // hides it again.
         GameObject.Find("UI Root").transform.GetChild(11).gameObject.SetActive(true);
-        soundmanager.transform.GetChild(2).GetComponent<AudioSource>().Play();
+        if (PlayerPrefs.GetInt("s") == 0)
+            soundmanager.transform.GetChild(2).GetComponent<AudioSource>().Play();
     }
     IEnumerator Anim2()
     {
@@ -95,7 +96,8 @@ public class ButtonLevel2 : MonoBehaviour
             AdMobManager._AdMobInstance.showInterstitial();
         }
         GameObject.Find("UI Root").transform.GetChild(11).gameObject.SetActive(true);
-        soundmanager.transform.GetChild(3).GetComponent<AudioSource>().Play();
+        if (PlayerPrefs.GetInt("s") == 0)
+            soundmanager.transform.GetChild(3).GetComponent<AudioSource>().Play();
         print("Anim2");
     }
     IEnumerator Run()
@@ -155,6 +157,8 @@ public class ButtonLevel2 : MonoBehaviour
                 StartCoroutine(Anim2());
                 flevSc1.text = "0";
                 flevSc2.text = "" + Score;
+                MainMenu.openFifty = false;
+                MainMenu.openDouble = false;
                 MainMenu.sc2 = false;
                 MainMenu.sc1 = false;
             }

@@ -49,7 +49,8 @@ public class ButtonLevel3: MonoBehaviour {
 			AdMobManager._AdMobInstance.showInterstitial ();
 		}
 		GameObject.Find("UI Root").transform.GetChild(11).gameObject.SetActive(true);
-		soundmanager.transform.GetChild(2).GetComponent<AudioSource>().Play();
+		if(PlayerPrefs.GetInt("s") == 0)
+			soundmanager.transform.GetChild(2).GetComponent<AudioSource>().Play();
 	}
 	IEnumerator Anim2(){
 		yield return new WaitForSeconds(.5f);
@@ -58,7 +59,8 @@ public class ButtonLevel3: MonoBehaviour {
 			AdMobManager._AdMobInstance.showInterstitial ();
 		}
 		GameObject.Find("UI Root").transform.GetChild(11).gameObject.SetActive(true);
-		soundmanager.transform.GetChild(3).GetComponent<AudioSource>().Play();
+		if(PlayerPrefs.GetInt("s") == 0)
+			soundmanager.transform.GetChild(3).GetComponent<AudioSource>().Play();
 	}
 
 	IEnumerator Run(){
@@ -109,6 +111,8 @@ public class ButtonLevel3: MonoBehaviour {
 			StartCoroutine(Anim2());
 			flevSc1.text = "0";
 			flevSc2.text =""+Score;
+			MainMenuLevel3.openFifty = false;
+			MainMenuLevel3.openDouble = false;
 			}
 
 		}

@@ -185,6 +185,8 @@ public class ButtonLevel4 : MonoBehaviour {
 			StartCoroutine(Anim2());  // if answer is wrong then red
 			flevSc1.text="0";
 			flevSc2.text = ""+ Score;
+			MainMenuLevel4.openFifty = false;
+			MainMenuLevel4.openDouble = false;
 		}
 			
 		

@@ -163,6 +163,8 @@ public class ButtonLevel5 : MonoBehaviour
             StartCoroutine(Anim2());
             flevSc1.text = "0";
             flevSc2.text = "" + Score;
+            MainMenuLevel5.openFifty = false;
+            MainMenuLevel5.openDouble = false;
         
       }
         

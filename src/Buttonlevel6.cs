@@ -139,6 +139,8 @@ public class ButtonLevel6 : MonoBehaviour {
 			StartCoroutine(Anim2());
 			flevSc1.text = "0";
 			flevSc2.text = ""+Score;
+			MainMenuLevel6.openFifty = false;
+			MainMenuLevel6.openDouble = false;
 		}
 	}
 	/// <summary>
