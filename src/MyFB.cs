@@ -349,11 +349,11 @@ public class MyFB : MonoBehaviour {
 	{
 		Dictionary<string, object> dictResult = new Dictionary<string, object> ();
 		List<object> userList = new List<object> ();
-		// An empty body leaves the lists untouched; a body without "data" or a request without
-		// "from" throws on the indexing below.
+		// An empty body or one without "data" leaves the lists untouched; a request without "from"
+		// throws on the indexing below.
 		if (!string.IsNullOrEmpty (result.RawResult)) {
 			dictResult = Json.Deserialize (result.RawResult) as Dictionary<string, object>;
-			userList = dictResult ["data"] as List<object>;
+			userList = dictResult.ContainsKey ("data") ? dictResult ["data"] as List<object> : null;
 			if (userList != null && userList.Count > 0) {
 				foreach (object item in userList) {
 					Dictionary<string, object> tempData = item as Dictionary<string, object>;
@@ -385,7 +385,7 @@ public class MyFB : MonoBehaviour {
 		List<object> userList = new List<object> ();
 		if (!string.IsNullOrEmpty (result.RawResult)) {
 			dictResult = Json.Deserialize (result.RawResult) as Dictionary<string, object>;
-			userList = dictResult ["data"] as List<object>;
+			userList = dictResult.ContainsKey ("data") ? dictResult ["data"] as List<object> : null;
 			if (userList != null && userList.Count > 0) {
 				foreach (object item in userList) {
 					Dictionary<string, object> tempData = item as Dictionary<string, object>;
@@ -435,8 +435,8 @@ public class MyFB : MonoBehaviour {
 	{
 		Debug.Log (result.RawResult);
 		JSONObject json = new JSONObject (result.RawResult);
-		// A reply without "data" makes GetField return null and the loop throws.
-		for (int i = 0; i < json.GetField ("data").Count; i++) {
+		// A reply without "data", such as an error, adds no friends.
+		for (int i = 0; json.GetField ("data") != null && i < json.GetField ("data").Count; i++) {
 			string tempName = json ["data"] [i] ["name"].str;
 			string tempid = json ["data"] [i] ["id"].str;
 			// Friends without scores default to level 1; with scores, only the first entry is used
@@ -478,7 +478,7 @@ public class MyFB : MonoBehaviour {
 			List<object> userList = new List<object> ();
 			if (!string.IsNullOrEmpty (result.RawResult)) {
 				dictResult = Json.Deserialize (result.RawResult) as Dictionary<string, object>;
-				userList = dictResult ["data"] as List<object>;
+				userList = dictResult.ContainsKey ("data") ? dictResult ["data"] as List<object> : null;
 				if (userList != null && userList.Count > 0) {
 					foreach (object item in userList) {
 						Dictionary<string, object> tempData = item as Dictionary<string, object>;
