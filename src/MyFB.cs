@@ -400,6 +400,8 @@ public class MyFB : MonoBehaviour {
 		{
 		WWW  www = new WWW("http://graph.facebook.com/" +facebookId+ "/picture?width=210&height=210");
 		yield return www;
+		if (!string.IsNullOrEmpty (www.error))
+			yield break;
 		// The starting size does not matter; LoadImageIntoTexture resizes the texture to the
 		// downloaded image.
 		Texture2D tempPic = new Texture2D(25,25);
@@ -410,6 +412,8 @@ public class MyFB : MonoBehaviour {
 	{
 		WWW  www = new WWW("http://graph.facebook.com/" +facebookId+ "/picture?width=210&height=210");
 		yield return www;
+		if (!string.IsNullOrEmpty (www.error))
+			yield break;
 		Texture2D tempPic = new Texture2D(2,2);
 		www.LoadImageIntoTexture(tempPic);
 		Rect rec = new Rect (0,0,tempPic.width,tempPic.height);
@@ -421,6 +425,8 @@ public class MyFB : MonoBehaviour {
 	{
 		WWW  www = new WWW("http://graph.facebook.com/" +facebookId+ "/picture?width=210&height=210");
 		yield return www;
+		if (!string.IsNullOrEmpty (www.error))
+			yield break;
 		Texture2D tempPic = new Texture2D(2,2);
 		www.LoadImageIntoTexture(tempPic);
 		mat.mainTexture = tempPic;

@@ -52,11 +52,11 @@ namespace UnityEngine
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit) { return new Sprite(); }
     }
 
-    // No network here: the download completes at once with nothing, and the texture stays the
-    // blank one the caller made (missing art).
+    // No network here: the download ends at once with an error and nothing fetched.
     public sealed class WWW
     {
         public WWW(string url) { Debug.Log("WWW stand-in: nothing fetched from " + url); }
+        public string error { get { return "no network: nothing fetched"; } }
         public void LoadImageIntoTexture(Texture2D texture) { }
     }
 }

@@ -107,13 +107,13 @@ public class FacebookTests
     }
 
     [Fact]
-    public void A_friend_picture_loads_into_a_texture_without_a_download()
+    public void A_friend_picture_that_fails_to_download_leaves_the_texture_alone()
     {
         Start();
         UITexture texture = new GameObject("Face").AddComponent<UITexture>();
         MyFB.instance.StartCoroutine(MyFB.instance.FBGetPicture("5", texture));
         Run("wait 0.1");
-        Assert.NotNull(texture.mainTexture);
+        Assert.Null(texture.mainTexture);
         Assert.Contains("nothing fetched from http://graph.facebook.com/5/picture", Log.ToString());
     }
 }
