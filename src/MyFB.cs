@@ -441,8 +441,9 @@ public class MyFB : MonoBehaviour {
 	{
 		Debug.Log (result.RawResult);
 		JSONObject json = new JSONObject (result.RawResult);
+		JSONObject data = json.GetField ("data");
 		// A reply without "data", such as an error, adds no friends.
-		for (int i = 0; json.GetField ("data") != null && i < json.GetField ("data").Count; i++) {
+		for (int i = 0; data != null && i < data.Count; i++) {
 			string tempName = json ["data"] [i] ["name"].str;
 			string tempid = json ["data"] [i] ["id"].str;
 			// Friends without scores default to level 1; with scores, only the first entry is used
